@@ -1,0 +1,9 @@
+namespace TORTEZA.MailExaminerCommon
+{
+    /// <summary>
+    /// ID of calendar item in the message store
+    /// </summary>
+    public class AppointmentID
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace TORTEZA.MailExaminerCommon
+{
+    /// <summary>
+    /// Parameters to create the reader instance
+    /// </summary>
+    public class CreateParam
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace TORTEZA.MailExaminerCommon
+{
+    /// <summary>
+    /// ID of distribution list item in the message store
+    /// </summary>
+    public class DistributionListID
+    {
+    }
+}

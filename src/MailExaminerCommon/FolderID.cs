@@ -1,0 +1,9 @@
+namespace TORTEZA.MailExaminerCommon
+{
+    /// <summary>
+    /// ID of folder in the message store
+    /// </summary>
+    public class FolderID
+    {
+    }
+}

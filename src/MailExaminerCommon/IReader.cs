@@ -1,0 +1,9 @@
+namespace TORTEZA.MailExaminerCommon
+{
+    /// <summary>
+    /// Base interface to read message store
+    /// </summary>
+    public interface IReader
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace TORTEZA.MailExaminerCommon
+{
+    /// <summary>
+    /// Base class for Reader Factory
+    /// </summary>
+    public abstract class IReaderFactory
+    {
+    }
+}

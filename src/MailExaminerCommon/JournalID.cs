@@ -1,0 +1,9 @@
+namespace TORTEZA.MailExaminerCommon
+{
+    /// <summary>
+    /// ID of journal item in the message store
+    /// </summary>
+    public class JournalID
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace TORTEZA.MailExaminerCommon
+{
+    /// <summary>
+    /// ID of task item in the message store
+    /// </summary>
+    public class TaskID
+    {
+    }
+}

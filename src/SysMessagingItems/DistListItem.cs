@@ -1,0 +1,9 @@
+namespace TORTEZA.SysMessagingItems
+{
+    /// <summary>
+    /// Distribution list item of the message store
+    /// </summary>
+    public class DistListItem
+    {
+    }
+}

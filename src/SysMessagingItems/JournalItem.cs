@@ -1,0 +1,9 @@
+namespace TORTEZA.SysMessagingItems
+{
+    /// <summary>
+    /// Journal item of the message store
+    /// </summary>
+    public class JournalItem
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace TORTEZA.SysMessagingItems
+{
+    /// <summary>
+    /// Note item of the message store
+    /// </summary>
+    public class NoteItem
+    {
+    }
+}
