@@ -33,7 +33,7 @@ namespace TORTEZA.Reader.Reader2.Example
         public uint GetTaskList(GetParams p_objGetParams, TaskID[] p_objTaskIDs) => List(p_objTaskIDs);
         public uint GetJournalList(GetParams p_objGetParams, JournalID[] p_objJournalIDs) => List(p_objJournalIDs);
         public uint GetMailList(GetParams p_objGetParams, MailID[] p_objMailId) => List(p_objMailId);
-        public uint GetDistributionItemsList(GetParams p_objGetParams, DistributionListID[] p_objMailId) => List(p_objMailId);
+        public uint GetDistributionItemsList(GetParams p_objGetParams, DistributionListID[] p_objDistributionListIDs) => List(p_objDistributionListIDs);
         public uint GetFolderItems(GetParams p_objGetParams, FolderID p_objFolderIds) => List(Get<object[]>(p_objFolderIds) ?? new object[0]);
         #endregion
 

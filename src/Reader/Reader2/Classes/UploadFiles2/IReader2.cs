@@ -83,9 +83,9 @@ namespace TORTEZA.Reader.Reader2
         /// This method gets multiple distribution list items with meta info.
         /// </summary>
         /// <param name="p_objGetParams">Common get parameters for message item</param>
-        /// <param name="p_objMailId">List of distribution items IDs to be scanned</param>
+        /// <param name="p_objDistributionListIDs">List of distribution items IDs to be scanned</param>
         /// <returns>Number of distribution list items found</returns>
-        uint GetDistributionItemsList(GetParams p_objGetParams, DistributionListID[] p_objMailId);
+        uint GetDistributionItemsList(GetParams p_objGetParams, DistributionListID[] p_objDistributionListIDs);
         /// <summary>
         /// This method gets Folder items.All the successive Calls to this while loop should happen as thread.
         /// This function returns are assuming if its start /continue/end of the buffer(for which p_chGetType value GET_FIRST /GET_NEXT/GET_LAST) is set
